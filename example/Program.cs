@@ -39,7 +39,9 @@ while ((line = Console.ReadLine()) != null)
         Console.WriteLine($"'{line}' is no command");
         continue;
     }
-    for (var t = 0f; t < (words[0] == "wait" ? number : Frame); t += Frame)
+    // A wait runs its seconds of frames; every other command runs one frame.
+    var seconds = words[0] == "wait" ? number : Frame;
+    for (var t = 0f; t < seconds; t += Frame)
         Engine.RunFrame(Frame);
 
     Console.WriteLine("> " + line);

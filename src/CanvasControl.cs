@@ -185,7 +185,7 @@ public class CanvasControl : MonoBehaviour
         // page.
         SayfaNumarasi ++;
         OyunBaslangicCanvas.SetActive(false);
-        StopCoroutine(ShowText());
+        StopAllCoroutines();
     }
     /// <summary>
     /// Sets fulltext for the current page in the language chosen by Nesneler.Instance.DilDegeri: 0

@@ -97,4 +97,86 @@ public class GameTests
         Run(3.1f);
         Assert.NotNull(Object.FindObjectOfType<CanvasControl>());
     }
+
+    /// <summary>Loads the game scene and runs its first frame, in which Start hides the panels.</summary>
+    static CanvasControl Game()
+    {
+        Scenes.Load(1);
+        Engine.RunFrame(Frame);
+        return Object.FindObjectOfType<CanvasControl>();
+    }
+
+    static string[] Shown(CanvasControl canvas) =>
+        Scenes.Panels(canvas).Where(p => p.activeSelf).Select(p => p.name).ToArray();
+
+    [Fact]
+    public void EachButtonShowsItsPanelAlone()
+    {
+        var canvas = Game();
+        Assert.Equal(new[] { "ProfilCanvas" }, Shown(canvas));
+
+        Run(0.2f);
+        foreach (var button in typeof(CanvasControl).GetMethods().Where(m => m.Name.EndsWith("CanvasOn")))
+        {
+            var overlay = canvas.OyunBaslangicCanvas.activeSelf;
+            button.Invoke(canvas, null);
+            var panel = button.Name switch
+            {
+                "IsCanvasOn" => null,
+                "IslerGirisCanvasOn" => "IslerGirisBtnCan",
+                "LegalIsCanvasOn" => "LegalCanvas",
+                _ => button.Name.Replace("CanvasOn", "Canvas")
+            };
+            Assert.Equal(panel == null ? new string[0] : new[] { panel }, Shown(canvas));
+            Assert.Equal(overlay, canvas.OyunBaslangicCanvas.activeSelf);
+        }
+    }
+
+    [Fact]
+    public void NewGameTutorialTypesEachHintOneLetterEachDelay()
+    {
+        var canvas = Game();
+        Nesneler.Instance.DilDegeri = 1;
+        Run(0.11f);
+        Assert.True(canvas.OyunBaslangicCanvas.activeSelf);
+        Assert.StartsWith("Welcome to Idle Homeless.", canvas.fulltext);
+        Run(1);
+        Assert.InRange(canvas.EkranText.text.Length, 9, 10);
+        Assert.StartsWith(canvas.EkranText.text, canvas.fulltext);
+
+        canvas.DevamBtn();
+        Assert.Equal(canvas.fulltext, canvas.EkranText.text);
+        Engine.RunFrame(Frame);
+        // A second press within the same delay closes the hint and must stop its typing.
+        canvas.DevamBtn();
+        Assert.False(canvas.OyunBaslangicCanvas.activeSelf);
+        Assert.Equal(1, canvas.SayfaNumarasi);
+
+        canvas.IslerGirisCanvasOn();
+        Assert.True(canvas.OyunBaslangicCanvas.activeSelf);
+        Assert.StartsWith("You can see things in this part.", canvas.fulltext);
+        Run(1);
+        Assert.InRange(canvas.EkranText.text.Length, 9, 10);
+        Assert.StartsWith(canvas.EkranText.text, canvas.fulltext);
+    }
+
+    [Fact]
+    public void ReturningPlayerSeesNoTutorial()
+    {
+        PlayerPrefs.SetInt("YeniOyun", 1);
+        try
+        {
+            var canvas = Game();
+            Run(0.2f);
+            Assert.False(canvas.OyunBaslangicCanvas.activeSelf);
+            canvas.IslerGirisCanvasOn();
+            Run(0.5f);
+            Assert.False(canvas.OyunBaslangicCanvas.activeSelf);
+            Assert.Null(canvas.EkranText.text);
+        }
+        finally
+        {
+            PlayerPrefs.SetInt("YeniOyun", 0);
+        }
+    }
 }
