@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -9,6 +10,10 @@ using UnityEngine.UI;
 /// </summary>
 public static class Scenes
 {
+    // CanvasControl's panels and its tutorial overlay.
+    static readonly FieldInfo[] CanvasObjects =
+        typeof(CanvasControl).GetFields().Where(f => f.FieldType == typeof(GameObject)).ToArray();
+
     /// <summary>Hands the scene building to the engine and loads scene n.</summary>
     public static void Load(int n)
     {
@@ -33,13 +38,12 @@ public static class Scenes
         new GameObject("UstBildirim").AddComponent<UstBildirim>();
         new GameObject("IAPManager").AddComponent<IAPManager>();
         var canvas = new GameObject("CanvasControl").AddComponent<CanvasControl>();
-        foreach (var field in typeof(CanvasControl).GetFields().Where(f => f.FieldType == typeof(GameObject)))
+        foreach (var field in CanvasObjects)
             field.SetValue(canvas, new GameObject(field.Name));
         canvas.EkranText = new Text();
     }
 
     /// <summary>The menu panels of the game scene, without the tutorial overlay.</summary>
     public static GameObject[] Panels(CanvasControl canvas) =>
-        typeof(CanvasControl).GetFields().Where(f => f.FieldType == typeof(GameObject))
-            .Select(f => (GameObject)f.GetValue(canvas)).Where(p => p != canvas.OyunBaslangicCanvas).ToArray();
+        CanvasObjects.Select(f => (GameObject)f.GetValue(canvas)).Where(p => p != canvas.OyunBaslangicCanvas).ToArray();
 }
