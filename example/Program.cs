@@ -2,7 +2,6 @@
 // and the game's settings as typed lines.
 using System;
 using System.Globalization;
-using System.Linq;
 using System.Reflection;
 using UnityEngine;
 using Object = UnityEngine.Object;
@@ -45,7 +44,7 @@ while ((line = Console.ReadLine()) != null)
         Engine.RunFrame(Frame);
 
     Console.WriteLine("> " + line);
-    Console.WriteLine("  panels: " + string.Join(", ", Scenes.Panels(canvas).Where(p => p.activeSelf).Select(p => p.name)));
+    Console.WriteLine("  panels: " + string.Join(", ", Scenes.VisiblePanels(canvas)));
     if (canvas.OyunBaslangicCanvas.activeSelf)
         Console.WriteLine("  hint: " + canvas.EkranText.text);
     Console.WriteLine($"  banner: {Nesneler.Instance.UstBildirim}");

@@ -43,7 +43,8 @@ public static class Scenes
         canvas.EkranText = new Text();
     }
 
-    /// <summary>The menu panels of the game scene, without the tutorial overlay.</summary>
-    public static GameObject[] Panels(CanvasControl canvas) =>
-        CanvasObjects.Select(f => (GameObject)f.GetValue(canvas)).Where(p => p != canvas.OyunBaslangicCanvas).ToArray();
+    /// <summary>The names of the menu panels that show, without the tutorial overlay.</summary>
+    public static string[] VisiblePanels(CanvasControl canvas) =>
+        CanvasObjects.Select(f => (GameObject)f.GetValue(canvas))
+            .Where(p => p != canvas.OyunBaslangicCanvas && p.activeSelf).Select(p => p.name).ToArray();
 }

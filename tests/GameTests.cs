@@ -106,14 +106,11 @@ public class GameTests
         return Object.FindObjectOfType<CanvasControl>();
     }
 
-    static string[] VisiblePanels(CanvasControl canvas) =>
-        Scenes.Panels(canvas).Where(p => p.activeSelf).Select(p => p.name).ToArray();
-
     [Fact]
     public void EachButtonShowsItsPanelAlone()
     {
         var canvas = Game();
-        Assert.Equal(new[] { "ProfilCanvas" }, VisiblePanels(canvas));
+        Assert.Equal(new[] { "ProfilCanvas" }, Scenes.VisiblePanels(canvas));
 
         Run(0.2f);
         foreach (var button in typeof(CanvasControl).GetMethods().Where(m => m.Name.EndsWith("CanvasOn")))
@@ -127,7 +124,7 @@ public class GameTests
                 "LegalIsCanvasOn" => "LegalCanvas",
                 _ => button.Name.Replace("CanvasOn", "Canvas")
             };
-            Assert.Equal(panel == null ? new string[0] : new[] { panel }, VisiblePanels(canvas));
+            Assert.Equal(panel == null ? new string[0] : new[] { panel }, Scenes.VisiblePanels(canvas));
             Assert.Equal(overlay, canvas.OyunBaslangicCanvas.activeSelf);
         }
     }

@@ -121,7 +121,11 @@ namespace UnityEngine
 
         public void StopCoroutine(IEnumerator routine) => routines.Remove(routine);
 
-        public void StopAllCoroutines() => routines.Clear();
+        // Repeated invokes run as routines too, but they are no coroutines and go on.
+        public void StopAllCoroutines()
+        {
+            foreach (var routine in routines.Keys.Except(invokes.Values).ToList()) routines.Remove(routine);
+        }
 
         public void InvokeRepeating(string methodName, float time, float repeatRate)
         {
