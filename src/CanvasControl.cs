@@ -82,6 +82,10 @@ public class CanvasControl : MonoBehaviour
     /// past the end and end the typing loop early.
     /// </summary>
     public int i;
+    /// <summary>
+    /// Counts the ShowText runs, so that a running loop ends once a newer one has taken over i.
+    /// </summary>
+    int yaziSayisi;
     public int GecisKontrol;
     public int DilDegeri;
 
@@ -102,6 +106,7 @@ public class CanvasControl : MonoBehaviour
         // This has to run before the loop, because the loop bound reads fulltext. If no page
         // condition matches, fulltext keeps its previous value and that text gets typed again.
         TanitimText();
+        var sira = ++yaziSayisi;
         // The condition is re-checked each pass against the shared i. When DevamBtn sets i to the
         // length, the i++ after the next wait pushes it past the bound and the loop ends.
         for (i = 0; i <= fulltext.Length; i++)
@@ -111,6 +116,7 @@ public class CanvasControl : MonoBehaviour
             // Typing is driven by scaled time. The wait stretches or stops if Time.timeScale
             // changes.
             yield return new WaitForSeconds(delay);
+            if (sira != yaziSayisi) yield break;
 
 
         }
@@ -468,7 +474,8 @@ public class CanvasControl : MonoBehaviour
 
     /// <summary>
     /// Besides switching panels, this is a tutorial trigger. During a new game it marks the health
-    /// step as reached and retypes the current hint. Each call starts another ShowText.
+    /// step as reached and retypes the current hint. Each call starts another ShowText, which ends
+    /// the one still typing.
     /// </summary>
     public void SaglikCanvasOn()
     {

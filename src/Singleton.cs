@@ -33,7 +33,8 @@ public class Singleton<T> : MonoBehaviour where T : MonoBehaviour
 
     public virtual void Awake()
     {
-        if (!m_instance)
+        // Instance may have found this object before its Awake ran.
+        if (!m_instance || m_instance == this)
         {
             m_instance = this as T;
             if (dontDestroy)

@@ -44,6 +44,9 @@ public class GameTests
         var second = new GameObject("copy").AddComponent<Nesneler>();
         Assert.True(!second.gameObject);
         Assert.Same(first, Nesneler.Instance);
+        // Its Awake may run after another script's Instance has already found it.
+        first.Awake();
+        Assert.True(first.gameObject);
 
         Object.Destroy(first.gameObject);
         Assert.NotSame(first, Nesneler.Instance);
@@ -155,6 +158,10 @@ public class GameTests
         Run(1);
         Assert.InRange(canvas.EkranText.text.Length, 9, 10);
         Assert.StartsWith(canvas.EkranText.text, canvas.fulltext);
+        // A second tutorial panel while the hint types starts it again at the same pace.
+        canvas.LegalIsCanvasOn();
+        Run(1);
+        Assert.InRange(canvas.EkranText.text.Length, 9, 10);
     }
 
     [Fact]
